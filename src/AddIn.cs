@@ -8,10 +8,10 @@ namespace AutoReply
     {
         private MessengerClient wlmClient;
         /// <summary>
-        /// A separate Settings instance from Settings.Default; its values are read when each
-        /// message arrives.
+        /// Settings.Default, the instance the options dialog saves through; its values are read
+        /// when each message arrives.
         /// </summary>
-        private AutoReply.Properties.Settings objSettings = new AutoReply.Properties.Settings();
+        private AutoReply.Properties.Settings objSettings = AutoReply.Properties.Settings.Default;
         /// <summary>
         /// Static, so the table is shared by every AddIn instance in the process; Initialize adds a
         /// table each time it runs, but only Tables[0] is ever read.
